@@ -19,6 +19,7 @@ namespace HotelManagementSystem
 
         static void Main(string[] args)
         {
+            new Card().connectDb();
             string[] parseTipe = args[1].Split('#');
             string tipe = parseTipe[0];
             string data = parseTipe[1];
